@@ -22,8 +22,7 @@ namespace AllMySecrets.Properties {
         internal static ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    ResourceManager temp = new ResourceManager("AllMySecrets.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new ResourceManager("AllMySecrets.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
